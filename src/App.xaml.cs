@@ -5,7 +5,6 @@ using Windows.ApplicationModel.Activation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media.Animation;
-using MtTest;
 using MyToolkit.Paging;
 using MyToolkit.Paging.Animations;
 
